@@ -293,13 +293,11 @@ namespace ObveTia
                             }
                             else if (dt.Columns[sFields[iv]].ColumnName == "wkt")
                             {
-                                // Writes by field index, not by name, so this assumes the fields
-                                // are listed in the same order as the table's columns.
-                                rw[iv] = s.ToUpper();
+                                rw[sFields[iv]] = s.ToUpper();
                             }
                             else if (dt.Columns[sFields[iv]].DataType == typeof(int))
                             {
-                                rw[iv] = (int)MyParse(s);
+                                rw[sFields[iv]] = (int)MyParse(s);
                             }
                             else
                             {
@@ -309,7 +307,7 @@ namespace ObveTia
                                 // code page, undoing text that was decoded with the wrong
                                 // encoding.
                                 s = System.Text.Encoding.UTF8.GetString(bytes);
-                                rw[iv] = s;
+                                rw[sFields[iv]] = s;
                             }
                         }
                     }
