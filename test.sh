@@ -10,4 +10,5 @@ server=$!
 trap 'kill $server' EXIT
 for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/8090) 2>/dev/null && break; sleep 0.2; done
 cd tests/bin/Debug/net48
-xvfb-run -a mono GDBoxTools.Tests.exe
+# A home of the run's own: the helpers' logs go under the user's documents.
+HOME=$(mktemp -d) xvfb-run -a mono GDBoxTools.Tests.exe

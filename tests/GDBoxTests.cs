@@ -103,7 +103,8 @@ public class GDBoxTests
         Assert.Equal(first, box.GetImage256V2("u", "p", theme, id, 1));
         Assert.Equal(fifth, box.GetImage256V2Str("u", "p", theme, id.ToString(), 5));
         string[] listed = box.GetImagesForFeature("u", "p", theme, id.ToString()).Split('\n');
-        Assert.Equal(new[] { "|1", "|2", pic.Attributes["ID"].Value + "|5" }, new[] { listed[0].Substring(36), listed[1].Substring(36), listed[2] });
+        Assert.Equal(new[] { "1", "2", "5" }, Array.ConvertAll(listed, line => line.Split('|')[1]));
+        Assert.Equal(pic.Attributes["ID"].Value + "|5", listed[2]);
         Assert.Equal(id.ToString(), box.SaveOrUpdateSoundStr("u", "p", theme, id.ToString(), "UklGRg=="));
 
         box.DeleteFeature("u", "p", theme, id);
