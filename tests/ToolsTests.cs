@@ -243,6 +243,22 @@ public class ToolsTests
             string text = Tools.sendHttpGET("http://localhost:" + port + "/sti?x=1");
             Assert.Equal("første" + Environment.NewLine + "anden" + Environment.NewLine, text);
             Assert.Equal("GET /sti?x=1", await served);
+            // Each call hands its connection back: a third call to the same host doesn't wait for
+            // one of the two it may hold.
+            for (int i = 0; i < 3; i++)
+            {
+                served = Task.Run(() =>
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    context.Response.ContentLength64 = 1;
+                    context.Response.OutputStream.WriteByte((byte)'x');
+                    context.Response.Close();
+                    return "";
+                });
+                Task<string> get = Task.Run(() => Tools.sendHttpGET("http://localhost:" + port + "/"));
+                Assert.True(get.Wait(10000), "call " + (i + 1) + " waits for a connection");
+                Assert.Equal("x" + Environment.NewLine, get.Result);
+            }
         }
         finally
         {

@@ -173,17 +173,21 @@ namespace ObveTia
             // Triples whatever the default request timeout is.
             webRequest.Timeout = webRequest.Timeout * 3;
 
-            System.Net.WebResponse response = webRequest.GetResponse();
-            if (response == null)
-                return null;
-            var sr = new StreamReader(response.GetResponseStream());
-            string line = "";
-            string rv = "";
-            while((line = sr.ReadLine()) != null)
+            using (System.Net.WebResponse response = webRequest.GetResponse())
             {
-                rv += line + Environment.NewLine;
+                if (response == null)
+                    return null;
+                using (var sr = new StreamReader(response.GetResponseStream()))
+                {
+                    string line = "";
+                    string rv = "";
+                    while((line = sr.ReadLine()) != null)
+                    {
+                        rv += line + Environment.NewLine;
+                    }
+                    return rv;
+                }
             }
-            return rv;
         }
 
         /// <summary>
