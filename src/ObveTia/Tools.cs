@@ -502,13 +502,13 @@ namespace ObveTia
 
         /// <summary>
         /// Walks up parent folders looking for the file. Returns an empty string once the path is 5
-        /// characters or shorter.
+        /// characters or shorter, or has no parent folder (a share's root).
         /// </summary>
         public static string FindFileInPath(string path, string file)
         {
             if (File.Exists(path + "\\" + file))
                 return path + "\\" + file;
-            if (path.Length > 5)
+            if (path.Length > 5 && Path.GetDirectoryName(path) != null)
                 return FindFileInPath(Path.GetDirectoryName(path), file);
             return "";
         }
