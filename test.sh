@@ -12,3 +12,5 @@ for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/8090) 2>/dev/null && break; sl
 cd tests/bin/Debug/net48
 # A home of the run's own: the helpers' logs go under the user's documents.
 HOME=$(mktemp -d) xvfb-run -a mono GDBoxTools.Tests.exe
+# Files read as Latin-1 where the system's own encoding isn't UTF-8, as on Windows.
+HOME=$(mktemp -d) LC_ALL=C mono GDBoxTools.Tests.exe Result2TableSkipsFieldsTheTableLacksAndReadsAFile

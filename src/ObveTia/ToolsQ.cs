@@ -305,8 +305,10 @@ namespace ObveTia
                                 byte[] bytes = System.Text.Encoding.Default.GetBytes(s);
                                 // Re-reads the text as UTF-8 after encoding it with the system
                                 // code page, undoing text that was decoded with the wrong
-                                // encoding.
-                                s = System.Text.Encoding.UTF8.GetString(bytes);
+                                // encoding. Text read from the Latin-1 file is decoded right
+                                // already and is kept as it is.
+                                if (queryres.IndexOf("@") != 0)
+                                    s = System.Text.Encoding.UTF8.GetString(bytes);
                                 rw[sFields[iv]] = s;
                             }
                         }
