@@ -247,13 +247,12 @@ public class ToolsTests
             // one of the two it may hold.
             for (int i = 0; i < 3; i++)
             {
-                served = Task.Run(() =>
+                Task.Run(() =>
                 {
                     HttpListenerContext context = listener.GetContext();
                     context.Response.ContentLength64 = 1;
                     context.Response.OutputStream.WriteByte((byte)'x');
                     context.Response.Close();
-                    return "";
                 });
                 Task<string> get = Task.Run(() => Tools.sendHttpGET("http://localhost:" + port + "/"));
                 Assert.True(get.Wait(10000), "call " + (i + 1) + " waits for a connection");
