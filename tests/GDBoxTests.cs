@@ -16,7 +16,7 @@ public class GDBoxTests
     string Save(string text, string id = "") { return box.SaveOrUpdateFeatureStr("u", "p", theme, "WKT", 25832, text, id); }
 
     [Fact]
-    public void A1_ConnectsThroughTheSettingAndPings()
+    public void ConnectsThroughTheSettingAndPings()
     {
         Assert.Equal("http://localhost:8090/wsgdbox.asmx", box.Url);
         Assert.True(box.UseDefaultCredentials);
@@ -29,7 +29,7 @@ public class GDBoxTests
     }
 
     [Fact]
-    public void A2_SavesUpdatesAndChangesFeatures()
+    public void SavesUpdatesAndChangesFeatures()
     {
         Guid id = box.SaveOrUpdateFeature("u", "p", theme, "WKT", 25832, "POINT(1 2)", Guid.Empty);
         Assert.NotEqual(Guid.Empty, id);
@@ -47,7 +47,7 @@ public class GDBoxTests
     }
 
     [Fact]
-    public void A3_ReadsFeaturesByIdDateBoxAndTimeSpan()
+    public void ReadsFeaturesByIdDateBoxAndTimeSpan()
     {
         DateTime since = DateTime.Now.AddSeconds(-1);
         string inside = Save("POINT(10 20)");
@@ -67,7 +67,7 @@ public class GDBoxTests
     }
 
     [Fact]
-    public void A4_DeletesFeaturesAndListsDeletions()
+    public void DeletesFeaturesAndListsDeletions()
     {
         DateTime since = DateTime.Now.AddSeconds(-1);
         string a = Save("POINT(1 1) vej"), b = Save("POINT(2 2) vej"), c = Save("POINT(3 3) sti"), d = Save("POINT(4 4) sti");
@@ -85,7 +85,7 @@ public class GDBoxTests
     }
 
     [Fact]
-    public void A5_StoresAndReturnsImagesAndSound()
+    public void StoresAndReturnsImagesAndSound()
     {
         Guid id = new Guid(Save("POINT(1 1)"));
         byte[] first = { 1, 2, 3 }, second = { 4, 5 }, fifth = { 6 };
@@ -112,7 +112,7 @@ public class GDBoxTests
     }
 
     [Fact]
-    public void A6_ListsAndDescribesThemes()
+    public void ListsAndDescribesThemes()
     {
         Save("POINT(1 1)");
         box.SaveOrUpdateFeatureStr("u", "p", theme, "GML", 4326, "<gml:Point/>", "");
@@ -123,7 +123,7 @@ public class GDBoxTests
     }
 
     [Fact]
-    public void A7_GolfAnswersCarryTheirCall()
+    public void GolfAnswersCarryTheirCall()
     {
         XmlNode courses = box.GetGolfCourses("e", "u", "p", "spiller@golf.dk");
         Assert.Equal("GetGolfCourses", courses.Name);
@@ -133,7 +133,7 @@ public class GDBoxTests
     }
 
     [Fact]
-    public void A8_PositionStatusAndCalculatedValues()
+    public void PositionStatusAndCalculatedValues()
     {
         XmlNode status = box.GetPosStatusXML("e", "u", "p", 12.5, -3);
         Assert.Equal("12.5", status["x"].InnerText);
@@ -142,7 +142,7 @@ public class GDBoxTests
     }
 
     [Fact]
-    public void A9_POIMessagesCarryTheFeature()
+    public void POIMessagesCarryTheFeature()
     {
         string id = Save("Bænk ved søen");
         Assert.Contains("<Text>Bænk ved søen</Text>", box.GetPOIMessageByID("u", "p", theme, id));
@@ -152,7 +152,7 @@ public class GDBoxTests
     }
 
     [Fact]
-    public void A10_AsyncCallsRaiseCompletedWithResultOrError()
+    public void AsyncCallsRaiseCompletedWithResultOrError()
     {
         var done = new AutoResetEvent(false);
         SaveOrUpdateFeatureStrCompletedEventArgs saved = null;

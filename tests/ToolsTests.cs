@@ -19,7 +19,7 @@ public class LogTests
     static readonly string Log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "ObveTia", "log.txt");
 
     [Fact]
-    public void B1_WriteLogFileAppendsAStampedLine()
+    public void WriteLogFileAppendsAStampedLine()
     {
         Tools.WriteLogFile("første linje");
         ToolsQ.WriteLogFile("anden linje");
@@ -32,6 +32,7 @@ public class LogTests
     [Fact]
     public void EachLogStartsOverPastItsOwnSizeCap()
     {
+        Directory.CreateDirectory(Path.GetDirectoryName(Log));
         File.WriteAllText(Log, new string('x', 1000001));
         ToolsQ.WriteLogFile("under 10 MB");
         Assert.True(new FileInfo(Log).Length > 1000001);
@@ -48,7 +49,7 @@ public class LogTests
 public class ToolsTests
 {
     [Fact]
-    public void B2_DatesFromQtAndMapInfo()
+    public void DatesFromQtAndMapInfo()
     {
         Assert.Equal(new DateTime(1997, 2, 16, 13, 45, 30), Tools.DateFromQT("QDateTime(1997,2,16,13,45,30,0)"));
         Assert.Equal(new DateTime(1997, 2, 16, 13, 45, 30), ToolsQ.FromQT("QDateTime(1997,2,16,13,45,30,0)"));
@@ -93,7 +94,7 @@ public class ToolsTests
     }
 
     [Fact]
-    public void B3_MyParseReadsEitherDecimalMark()
+    public void MyParseReadsEitherDecimalMark()
     {
         Assert.Equal(1.5, Tools.MyParse("1,5"));
         Assert.Equal(1.5, ToolsQ.MyParse(" 1.5 "));
@@ -127,7 +128,7 @@ public class ToolsTests
     }
 
     [Fact]
-    public void B4_AnglesAndDistance()
+    public void AnglesAndDistance()
     {
         Assert.Equal(180, Tools.grad2deg(0));
         Assert.Equal(90, Tools.grad2deg(100));
@@ -140,7 +141,7 @@ public class ToolsTests
     }
 
     [Fact]
-    public void B5_TextHelpers()
+    public void TextHelpers()
     {
         Assert.Equal(536991770, Tools.GetHashCode32("abc"));
         Assert.Equal("007B", Tools.BBRHusnummer("7b"));
@@ -162,7 +163,7 @@ public class ToolsTests
     }
 
     [Fact]
-    public void B6_KommuneDropdownSelectsByNameOrCode()
+    public void KommuneDropdownSelectsByNameOrCode()
     {
         var cmb = new ComboBox();
         Assert.True(Tools.KommuneDropdown(ref cmb, "Aarhus"));
@@ -199,7 +200,7 @@ public class ToolsTests
     }
 
     [Fact]
-    public void B7_FilesAndPaths()
+    public void FilesAndPaths()
     {
         string root = Path.Combine(Path.GetTempPath(), "obvetia" + Guid.NewGuid().ToString("N"));
         string deep = Path.Combine(root, "a", "b");
@@ -221,7 +222,7 @@ public class ToolsTests
     }
 
     [Fact]
-    public async Task B8_SendHttpGetReturnsTheBodyLineByLine()
+    public async Task SendHttpGetReturnsTheBodyLineByLine()
     {
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
@@ -266,7 +267,7 @@ public class ToolsTests
     }
 
     [Fact]
-    public void B9_PGConnectKeepsKnownKeysAndTheTablesSchema()
+    public void PGConnectKeepsKnownKeysAndTheTablesSchema()
     {
         string res = ToolsQ.PGConnect("dbname='gis' host=localhost port=5432 user='u' password='p' sslmode=disable table=\"veje.midter\" (geom)", out string schema);
         Assert.Equal("dbname=gis host=localhost port=5432 user=u password=p ACTIVE_SCHEMA=veje ", res);
@@ -293,7 +294,7 @@ public class ToolsTests
     }
 
     [Fact]
-    public void B11_Result2TableFillsColumnsByFieldName()
+    public void Result2TableFillsColumnsByFieldName()
     {
         DataTable dt = ToolsQ.Result2Table(Table(), "point(1 2)|Bøgevej|7|QDateTime(1997,2,16,0,0,00,0)\n\nlinestring(1 2,3 4)|NULL|8|1997,3,1", "wkt|navn|oid|dato");
         Assert.Equal(2, dt.Rows.Count);
