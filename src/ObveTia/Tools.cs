@@ -99,7 +99,6 @@ namespace ObveTia
                         sb, ref size);
                     if (error == 0)
                     {
-                        DirectoryInfo dir = new DirectoryInfo(originalPath);
                         string path = Path.GetFullPath(originalPath)
                             .Substring(Path.GetPathRoot(originalPath).Length);
                         return Path.Combine(sb.ToString().TrimEnd(), path);
@@ -167,7 +166,7 @@ namespace ObveTia
 
         public static string sendHttpGET(string uri)
         {
-            var webRequest = (System.Net.WebRequest)System.Net.WebRequest.Create(uri);
+            var webRequest = System.Net.WebRequest.Create(uri);
             webRequest.ContentType = "application/x-www-form-urlencoded;charset= ISO-8859-1";
             webRequest.Method = "GET";
             // Triples whatever the default request timeout is.
@@ -191,16 +190,13 @@ namespace ObveTia
         }
 
         /// <summary>
-        /// Plain Euclidean distance; the swapped local names do not change the result.
+        /// Plain Euclidean distance.
         /// </summary>
         public static double dist2d(double x1, double y1, double x2, double y2)
         {
-            double ydist = (x1 - x2);
-            double xdist = (y1 - y2);
-            double xx = ydist * ydist;
-            xdist *= xdist;
-            double res = Math.Sqrt(xx + xdist);
-            return res;
+            double xdist = x1 - x2;
+            double ydist = y1 - y2;
+            return Math.Sqrt(xdist * xdist + ydist * ydist);
         }
         /// <summary>
         /// Selects the first item whose text, or whose first DataRowView column, equals v after

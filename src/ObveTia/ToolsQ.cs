@@ -346,8 +346,7 @@ namespace ObveTia
                 {
                     DataRow rw = dt.NewRow();
                     string[] tp = rows[ix].Split(',');
-                    string o = QgisTypeToOledb(tp[1]).ToString();
-                    rw[1] = o;
+                    rw[1] = QgisTypeToOledb(tp[1]).ToString();
                     rw[0] = tp[0];
 
                     rw[2] = tp[2];
