@@ -8,7 +8,7 @@ namespace OSGeo.GDAL
 {
     public class Gdal
     {
-        const string Lib = "libgdal.so.32";
+        internal const string Lib = "libgdal.so.32";
 
         [DllImport(Lib)]
         static extern void CPLSetConfigOption(string key, string value);
@@ -33,7 +33,7 @@ namespace OSGeo.OSR
 {
     public class Osr
     {
-        [DllImport("libgdal.so.32")]
+        [DllImport(OSGeo.GDAL.Gdal.Lib)]
         static extern void OSRSetPROJSearchPaths(string[] paths);
 
         public static void SetPROJSearchPath(string path)
@@ -48,7 +48,7 @@ namespace OSGeo.OGR
 {
     public class Ogr
     {
-        [DllImport("libgdal.so.32")]
+        [DllImport(OSGeo.GDAL.Gdal.Lib)]
         static extern void OGRRegisterAll();
 
         public static void RegisterAll()
